@@ -21,7 +21,7 @@ namespace DrareVex
             playerVector[3] = Algorithm.VectorMath(elbow, playerWrist);
 
             Vector3[,] targetVector = new Vector3[1, 4];
-            targetVector[0, 2] = Algorithm.VectorMath(shoulder, elbow);
+            targetVector[0, 2] = playerVector[2];
             targetVector[0, 3] = Algorithm.VectorMath(elbow, targetWrist);
 
             Console.WriteLine("Score: " + Algorithm.EvaluationFunction(playerVector, targetVector, 0));
