@@ -45,10 +45,11 @@ namespace DrareVex
         }
 
         [Fact]
-        public void EvaluationFunction_ZeroComponentAddsNothingButCountsInHalving()
+        public void EvaluationFunction_AllZeroAddsNothingButCountsInHalving()
         {
-            Vector3[] player = { V(0, 0, 0), V(0, 0, 0), V(1, 0, 2), V(2, 3, 6) };
-            Assert.Equal(50, Algorithm.EvaluationFunction(player, Targets(), 0));
+            // Entry 3 lies in the XZ plane and counts: cosine 0.90
+            Vector3[] player = { V(0, 0, 0), V(0, 0, 0), V(0, 0, 0), V(2, 0, 6) };
+            Assert.Equal(45, Algorithm.EvaluationFunction(player, Targets(), 0));
         }
 
         [Fact]
