@@ -34,7 +34,7 @@ namespace DrareVex
             {
                 // Only entries 2 and 3 are scored. An all-zero vector adds nothing
                 // but still counts in the divide-by-two.
-                if (((playerVector[index].X != 0) || (playerVector[index].Y != 0)) || (playerVector[index].Z != 0))
+                if (playerVector[index].X != 0 || playerVector[index].Y != 0 || playerVector[index].Z != 0)
                 {
                     sum = sum + DotProduct(playerVector[index], targetVector[motionType, index]); //사용자의 모션을 분석한 벡터와 타겟모션 벡터 각각 비교
                 }
